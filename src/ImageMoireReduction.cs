@@ -1,0 +1,18 @@
+#if !SILVERLIGHT && !PocketPC
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+using Thrift.Transport;
+
+
+namespace CYVANO.ThriftInterface
+{
+  public enum ImageMoireReduction
+  {
+    Off,
+		Normal,
+		Strong,
+		Stronger,
+  }
+}
+#endif

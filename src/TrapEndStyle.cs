@@ -1,0 +1,16 @@
+#if !SILVERLIGHT && !PocketPC
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+using Thrift.Transport;
+
+
+namespace CYVANO.ThriftInterface
+{
+  public enum TrapEndStyle
+  {
+    Miter,
+		Overlap,
+  }
+}
+#endif
