@@ -4,6 +4,7 @@ using Thrift;
 using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
+using CYVANO.ThriftInterface;
 
 /// <summary>
 /// Thrift struct of color-management settings for a page frame. Every field is optional on the
