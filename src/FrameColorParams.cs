@@ -36,7 +36,7 @@ public class FrameColorParams : TBase
     }
     set
     {
-      // Setting the flag before the value means even an assignment of 0 counts as set and is
+      // The setter always marks the flag, so even an assignment of 0 counts as set and is
       // written; only the flag, not the value, decides presence.
       __isset.MaxGraphicsCoverage = true;
       this._MaxGraphicsCoverage = value;
